@@ -18,15 +18,15 @@ public class pubvar
 	public static int myinttmp;
 	public static int myScreenW;
 	public static int xmode;
-	public static string stringOfEmail = "";
-	public static string stringOfPwd = "";
+	public static string stringOfEmail;
+	public static string stringOfPwd;
 	public static Texture2D aa1;
 	public static Texture2D aa2;
 	public static Texture2D aa3;
 	public static Texture2D aa4;
 	public static Texture2D aa5;
 	public static Texture2D aa6;
-	public static Vector2 scale = new Vector2(1, 1);
+	public static Vector2 scale;
 	public static Vector2 pivotPoint;
 	public static float deltaW;
 	public static float baseW = 1024;
