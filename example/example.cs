@@ -66,6 +66,7 @@ public class example
 		}
 		Application.openedURL = null;
 		run(screen);
+		frame(screen);
 		if (GUI.pressedButton != null)
 		{
 			Console.WriteLine("no button " + GUI.pressedButton);

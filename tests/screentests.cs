@@ -40,14 +40,14 @@ public class screentests : testscreen
 		PlayerPrefs.SetString("stringOfPwd", "saved");
 		pubvar.LoginSuccessFlag = -1;
 		login(screen);
-		Assert.Equal(pubvar.StrTable[6], pubvar.myMsg);
+		Assert.Contains(pubvar.StrTable[6], GUI.drawn);
 		Assert.Equal("student@", PlayerPrefs.GetString("PlayerEmail"));
 		Assert.Equal("", PlayerPrefs.GetString("stringOfPwd"));
 		example.command(screen, "email student@example.com");
 		example.command(screen, "password ");
 		pubvar.myMsg = "";
 		login(screen);
-		Assert.Equal(pubvar.StrTable[6], pubvar.myMsg);
+		Assert.Contains(pubvar.StrTable[6], GUI.drawn);
 		Assert.Equal(-1, pubvar.LoginSuccessFlag);
 	}
 
