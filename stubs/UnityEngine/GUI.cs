@@ -20,6 +20,29 @@ namespace UnityEngine
 		public TextAnchor alignment;
 		public bool wordWrap;
 		public Vector2 contentOffset;
+
+		public GUIStyle()
+		{
+		}
+
+		public GUIStyle(GUIStyle other)
+		{
+			normal = copy(other.normal);
+			hover = copy(other.hover);
+			active = copy(other.active);
+			fontSize = other.fontSize;
+			alignment = other.alignment;
+			wordWrap = other.wordWrap;
+			contentOffset = other.contentOffset;
+		}
+
+		private static GUIStyleState copy(GUIStyleState state)
+		{
+			GUIStyleState copied = new GUIStyleState();
+			copied.background = state.background;
+			copied.textColor = state.textColor;
+			return copied;
+		}
 	}
 
 	public class GUISkin

@@ -386,6 +386,7 @@ public class mainscenecode1 : MonoBehaviour {
 		pubvar.aa5 = xxx.MakeTex(2,2,new Color32(242, 242, 242, 255));
 		pubvar.aa6 = xxx.MakeTex(2,2,new Color(0, 1, 0, 0.5f));
 		
+		guiStyle4 = new GUIStyle(testGUIskin.textField);
 		guiStyle4.normal.background = pubvar.aa4;
 		guiStyle4.hover.background = pubvar.aa5;
 		guiStyle4.active.background = pubvar.aa3;
@@ -421,7 +422,6 @@ void OnGUI()
 	guiStyle.fontSize = 30;
 	guiStyle.alignment = TextAnchor.MiddleRight;
 
-	guiStyle4 = GUI.skin.textField;
 	guiStyle4.fontSize = 30;
 	guiStyle4.alignment = TextAnchor.MiddleLeft;
 	guiStyle4.hover.textColor = pubvar.mycolor6;
@@ -437,7 +437,7 @@ void OnGUI()
 	guiStyle.fontSize = 30;
 	guiStyle.normal.textColor = pubvar.mycolor6;
 	guiStyle.alignment = TextAnchor.MiddleLeft;
-	guiStyle3 = GUI.skin.button;
+	guiStyle3 = new GUIStyle(GUI.skin.button);
 	guiStyle3.fontSize = 30;
 	guiStyle3.alignment = TextAnchor.MiddleCenter;
 	if (GUI.Button (new Rect (pubvar.deltaW + 90, 600, 200, 50), pubvar.StrTable[8], guiStyle3))
