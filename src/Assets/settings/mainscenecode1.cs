@@ -9,7 +9,7 @@ public class mainscenecode1 : MonoBehaviour {
 	private myLogin xlogin = new myLogin();
 	public Texture p2Texture;
 	public Texture emailTexture;
-	private pubvar xxx = new pubvar();
+	private pubvar xpubvar = new pubvar();
 	public Texture pwdTexture;
 	private GUIStyle guiStyle = new GUIStyle(); //create a new variable
 	private GUIStyle guiStyle2 = new GUIStyle(); //create a new variable
@@ -24,7 +24,7 @@ public class mainscenecode1 : MonoBehaviour {
 
 		pubvar.myinttmp = pubvar.myint;
 		pubvar.myScreenW = Screen.width;
-		xxx.AdjScale();
+		xpubvar.AdjScale();
 		pubvar.mydic.wid[1] = 1;pubvar.mydic.engword[1] = "IoT";pubvar.mydic.chnword[1] = "(abbr.)物聯網(簡稱)";pubvar.mydic.fn[1] = "IoT" ;pubvar.mydic.avoiditems[1] = "Internet of Things" ;pubvar.mydic.rankx[1] = 1;pubvar.mydic.preferitems[1] = "IR" ;
 		pubvar.mydic.wid[2] = 2;pubvar.mydic.engword[2] = "control";pubvar.mydic.chnword[2] = "(n.或v.)控制；支配；管理";pubvar.mydic.fn[2] = "control" ;pubvar.mydic.avoiditems[2] = "" ;pubvar.mydic.rankx[2] = 1;pubvar.mydic.preferitems[2] = "mining" ;
 		pubvar.mydic.wid[3] = 3;pubvar.mydic.engword[3] = "computer";pubvar.mydic.chnword[3] = "(n.)電腦；電腦";pubvar.mydic.fn[3] = "computer" ;pubvar.mydic.avoiditems[3] = "electronic computer" ;pubvar.mydic.rankx[3] = 1;pubvar.mydic.preferitems[3] = "" ;
@@ -379,12 +379,12 @@ public class mainscenecode1 : MonoBehaviour {
 		pubvar.stringOfEmail = PlayerPrefs.GetString("PlayerEmail");
 		pubvar.stringOfPwd	= PlayerPrefs.GetString("stringOfPwd");
 		tmpTogg = 0;
-		pubvar.aa1 = xxx.MakeTex(2,2,new Color32(200, 200, 200, 255));
-		pubvar.aa2 = xxx.MakeTex(2,2,new Color32(243, 246, 250, 255));
-		pubvar.aa3 = xxx.MakeTex(2,2,new Color32(227, 238, 252, 255));
-		pubvar.aa4 = xxx.MakeTex(2,2,new Color32(236, 230, 222, 255));
-		pubvar.aa5 = xxx.MakeTex(2,2,new Color32(242, 242, 242, 255));
-		pubvar.aa6 = xxx.MakeTex(2,2,new Color(0, 1, 0, 0.5f));
+		pubvar.aa1 = xpubvar.MakeTex(2,2,new Color32(200, 200, 200, 255));
+		pubvar.aa2 = xpubvar.MakeTex(2,2,new Color32(243, 246, 250, 255));
+		pubvar.aa3 = xpubvar.MakeTex(2,2,new Color32(227, 238, 252, 255));
+		pubvar.aa4 = xpubvar.MakeTex(2,2,new Color32(236, 230, 222, 255));
+		pubvar.aa5 = xpubvar.MakeTex(2,2,new Color32(242, 242, 242, 255));
+		pubvar.aa6 = xpubvar.MakeTex(2,2,new Color(0, 1, 0, 0.5f));
 		
 		guiStyle4 = new GUIStyle(testGUIskin.textField);
 		guiStyle4.normal.background = pubvar.aa4;
@@ -453,7 +453,7 @@ void OnGUI()
 			PlayerPrefs.DeleteKey("stringOfPwd");
 		}
 		pubvar.xmode = 0;
-		if (xxx.chkEmail(pubvar.stringOfEmail) || pubvar.stringOfPwd == string.Empty)
+		if (xpubvar.chkEmail(pubvar.stringOfEmail) || pubvar.stringOfPwd == string.Empty)
 		{
 			pubvar.myMsg = pubvar.StrTable[6];
 		}
