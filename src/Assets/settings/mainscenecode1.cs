@@ -478,10 +478,10 @@ void OnGUI()
 	{
 		Application.OpenURL(pubvar.serverBaseAddr);
 	}
-	string aa = "Copyright © 2013~" + pubvar.VerStr.Substring(8,4) + " All rights reserved." + "\n" + pubvar.myCmpNm + "(Northwind Study Systems) Inc." + "\n" + pubvar.VerStr;
+	string stringOfCopyright = "Copyright © 2013~" + pubvar.VerStr.Substring(8,4) + " All rights reserved." + "\n" + pubvar.myCmpNm + "(Northwind Study Systems) Inc." + "\n" + pubvar.VerStr;
 	guiStyle.normal.textColor = pubvar.mycolor7;
 	guiStyle.fontSize = 20;
 	guiStyle.alignment = TextAnchor.MiddleCenter;
-	GUI.Label (new Rect (pubvar.deltaW, 680, pubvar.myScreenW , 90), aa, guiStyle);
+	GUI.Label (new Rect (pubvar.deltaW, 680, pubvar.myScreenW , 90), stringOfCopyright, guiStyle);
 }
 }
